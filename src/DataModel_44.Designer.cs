@@ -11,7 +11,7 @@ namespace Models.DBRealization.Migrations.DataModel
 {
     [DbContext(typeof(DBModel))]
     [Migration("20260312113611_DataModel_44")]
-    public class DataModel_44 : Migration
+    public partial class DataModel_44 : Migration
     {
         /// <inheritdoc />
         protected override void BuildTargetModel(ModelBuilder modelBuilder)

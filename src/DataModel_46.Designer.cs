@@ -27,7 +27,7 @@ using Microsoft.EntityFrameworkCore.Migrations;
 /// </summary>
 [DbContext(typeof(DBModel))]
 [Migration("20260406083634_DataModel_46")]
-public class DataModel_46 : Migration
+public partial class DataModel_46 : Migration
 {
     /// <summary>
     /// Runs against a fresh ModelBuilder supplied by EF Core and reads no database or outside
