@@ -12,7 +12,7 @@ namespace Models.DBRealization.Migrations.DataModel
 {
     [DbContext(typeof(DBModel))]
     [Migration("20260305075619_DataModel_43")]
-    public class DataModel_43 : Migration
+    public partial class DataModel_43 : Migration
     {
         /// <inheritdoc />
         protected override void BuildTargetModel(ModelBuilder modelBuilder)

@@ -1,0 +1,10 @@
+// Stand-in for the FirebirdSql.EntityFrameworkCore.Firebird provider, which no package registry here serves:
+// written from what the migrations, the snapshot and DBModel call, doing its work through EF Core Relational and FirebirdClient.
+
+namespace FirebirdSql.EntityFrameworkCore.Firebird.Metadata
+{
+    public enum FbValueGenerationStrategy
+    {
+        IdentityColumn
+    }
+}
