@@ -42,17 +42,6 @@ namespace Models.DBRealization.Migrations.DataModel
 
         protected override void Down(MigrationBuilder migrationBuilder)
         {
-            migrationBuilder.AlterColumn<string>(
-                name: "StatusRaoCode",
-                table: "package_passport",
-                type: "VARCHAR(16)",
-                maxLength: 16,
-                nullable: true,
-                oldClrType: typeof(string),
-                oldType: "VARCHAR(128)",
-                oldMaxLength: 128,
-                oldNullable: true);
-
             migrationBuilder.AlterColumn<short>(
                 name: "TypeORI_DB",
                 table: "form_54",
@@ -71,6 +60,17 @@ namespace Models.DBRealization.Migrations.DataModel
                 oldClrType: typeof(string),
                 oldType: "varchar(64)",
                 oldMaxLength: 64,
+                oldNullable: true);
+
+            migrationBuilder.AlterColumn<string>(
+                name: "StatusRaoCode",
+                table: "package_passport",
+                type: "VARCHAR(16)",
+                maxLength: 16,
+                nullable: true,
+                oldClrType: typeof(string),
+                oldType: "VARCHAR(128)",
+                oldMaxLength: 128,
                 oldNullable: true);
         }
     }

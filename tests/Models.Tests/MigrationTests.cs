@@ -121,14 +121,14 @@ namespace Models.Tests
         }
 
         [Fact]
-        public void FirebirdRefusesToNarrowColumnsBelowDataModel49()
+        public void FirebirdRefusesToNarrowTypeOriBackToSmallint()
         {
             using var database = new TemporaryDatabase();
             database.MigrateTo();
 
             var error = Assert.Throws<FbException>(() => database.MigrateTo("DataModel_48"));
 
-            Assert.Contains("New size specified for column StatusRaoCode must be at least 128 characters", error.Message);
+            Assert.Contains("Cannot change datatype for column TypeORI_DB from a character type to a non-character type", error.Message);
             Assert.Equal(Steps.Take(7), database.History());
         }
     }
