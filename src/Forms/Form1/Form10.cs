@@ -1,21 +1,15 @@
-using Models.Collections;
-
 namespace Models.Forms.Form1
 {
-    public class Form10
+    public class Form10 : Form
     {
-        public int Id { get; set; }
         public string Email_DB { get; set; }
         public string Fax_DB { get; set; }
-        public string FormNum_DB { get; set; }
         public string GradeFIO_DB { get; set; }
         public string Inn_DB { get; set; }
         public string JurLicoAddress_DB { get; set; }
         public string JurLicoFactAddress_DB { get; set; }
         public string JurLico_DB { get; set; }
         public string Kpp_DB { get; set; }
-        public int NumberInOrder_DB { get; set; }
-        public int NumberOfFields_DB { get; set; }
         public string Okfs_DB { get; set; }
         public string Okogu_DB { get; set; }
         public string Okopf_DB { get; set; }
@@ -24,10 +18,8 @@ namespace Models.Forms.Form1
         public string Okved_DB { get; set; }
         public string OrganUprav_DB { get; set; }
         public string RegNo_DB { get; set; }
-        public int? ReportId { get; set; }
         public string ShortJurLico_DB { get; set; }
         public string SubjectRF_DB { get; set; }
         public string Telephone_DB { get; set; }
-        public Report Report { get; set; }
     }
 }

@@ -1,10 +1,7 @@
-using Models.Collections;
-
 namespace Models.Forms.Form1
 {
-    public class Form11
+    public class Form11 : Form
     {
-        public int Id { get; set; }
         public string Activity_DB { get; set; }
         public short? Category_DB { get; set; }
         public string CreationDate_DB { get; set; }
@@ -16,9 +13,6 @@ namespace Models.Forms.Form1
         public short? DocumentVid_DB { get; set; }
         public bool DocumentVid_Hidden_Priv { get; set; }
         public string FactoryNumber_DB { get; set; }
-        public string FormNum_DB { get; set; }
-        public int NumberInOrder_DB { get; set; }
-        public int NumberOfFields_DB { get; set; }
         public string OperationCode_DB { get; set; }
         public bool OperationCode_Hidden_Priv { get; set; }
         public string OperationDate_DB { get; set; }
@@ -32,10 +26,8 @@ namespace Models.Forms.Form1
         public string ProviderOrRecieverOKPO_DB { get; set; }
         public int? Quantity_DB { get; set; }
         public string Radionuclids_DB { get; set; }
-        public int? ReportId { get; set; }
         public float? SignedServicePeriod_DB { get; set; }
         public string TransporterOKPO_DB { get; set; }
         public string Type_DB { get; set; }
-        public Report Report { get; set; }
     }
 }

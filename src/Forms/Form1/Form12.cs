@@ -1,10 +1,7 @@
-using Models.Collections;
-
 namespace Models.Forms.Form1
 {
-    public class Form12
+    public class Form12 : Form
     {
-        public int Id { get; set; }
         public string CreationDate_DB { get; set; }
         public string CreatorOKPO_DB { get; set; }
         public string DocumentDate_DB { get; set; }
@@ -14,11 +11,8 @@ namespace Models.Forms.Form1
         public short? DocumentVid_DB { get; set; }
         public bool DocumentVid_Hidden_Priv { get; set; }
         public string FactoryNumber_DB { get; set; }
-        public string FormNum_DB { get; set; }
         public string Mass_DB { get; set; }
         public string NameIOU_DB { get; set; }
-        public int NumberInOrder_DB { get; set; }
-        public int NumberOfFields_DB { get; set; }
         public string OperationCode_DB { get; set; }
         public bool OperationCode_Hidden_Priv { get; set; }
         public string OperationDate_DB { get; set; }
@@ -30,9 +24,7 @@ namespace Models.Forms.Form1
         public string PassportNumber_DB { get; set; }
         public short? PropertyCode_DB { get; set; }
         public string ProviderOrRecieverOKPO_DB { get; set; }
-        public int? ReportId { get; set; }
         public string SignedServicePeriod_DB { get; set; }
         public string TransporterOKPO_DB { get; set; }
-        public Report Report { get; set; }
     }
 }

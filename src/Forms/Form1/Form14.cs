@@ -1,10 +1,7 @@
-using Models.Collections;
-
 namespace Models.Forms.Form1
 {
-    public class Form14
+    public class Form14 : Form
     {
-        public int Id { get; set; }
         public string ActivityMeasurementDate_DB { get; set; }
         public string Activity_DB { get; set; }
         public short? AggregateState_DB { get; set; }
@@ -14,11 +11,8 @@ namespace Models.Forms.Form1
         public bool DocumentNumber_Hidden_Priv { get; set; }
         public short? DocumentVid_DB { get; set; }
         public bool DocumentVid_Hidden_Priv { get; set; }
-        public string FormNum_DB { get; set; }
         public string Mass_DB { get; set; }
         public string Name_DB { get; set; }
-        public int NumberInOrder_DB { get; set; }
-        public int NumberOfFields_DB { get; set; }
         public string OperationCode_DB { get; set; }
         public bool OperationCode_Hidden_Priv { get; set; }
         public string OperationDate_DB { get; set; }
@@ -31,10 +25,8 @@ namespace Models.Forms.Form1
         public short? PropertyCode_DB { get; set; }
         public string ProviderOrRecieverOKPO_DB { get; set; }
         public string Radionuclids_DB { get; set; }
-        public int? ReportId { get; set; }
         public short? Sort_DB { get; set; }
         public string TransporterOKPO_DB { get; set; }
         public string Volume_DB { get; set; }
-        public Report Report { get; set; }
     }
 }

@@ -1,10 +1,7 @@
-using Models.Collections;
-
 namespace Models.Forms.Form1
 {
-    public class Form16
+    public class Form16 : Form
     {
-        public int Id { get; set; }
         public string ActivityMeasurementDate_DB { get; set; }
         public string AlphaActivity_DB { get; set; }
         public string BetaGammaActivity_DB { get; set; }
@@ -17,11 +14,8 @@ namespace Models.Forms.Form1
         public short? DocumentVid_DB { get; set; }
         public bool DocumentVid_Hidden_Priv { get; set; }
         public string FcpNumber_DB { get; set; }
-        public string FormNum_DB { get; set; }
         public string MainRadionuclids_DB { get; set; }
         public string Mass_DB { get; set; }
-        public int NumberInOrder_DB { get; set; }
-        public int NumberOfFields_DB { get; set; }
         public string OperationCode_DB { get; set; }
         public bool OperationCode_Hidden_Priv { get; set; }
         public string OperationDate_DB { get; set; }
@@ -32,7 +26,6 @@ namespace Models.Forms.Form1
         public string ProviderOrRecieverOKPO_DB { get; set; }
         public string QuantityOZIII_DB { get; set; }
         public string RefineOrSortRAOCode_DB { get; set; }
-        public int? ReportId { get; set; }
         public string StatusRAO_DB { get; set; }
         public string StoragePlaceCode_DB { get; set; }
         public string StoragePlaceName_DB { get; set; }
@@ -41,6 +34,5 @@ namespace Models.Forms.Form1
         public string TransuraniumActivity_DB { get; set; }
         public string TritiumActivity_DB { get; set; }
         public string Volume_DB { get; set; }
-        public Report Report { get; set; }
     }
 }

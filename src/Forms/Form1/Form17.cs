@@ -1,10 +1,7 @@
-using Models.Collections;
-
 namespace Models.Forms.Form1
 {
-    public class Form17
+    public class Form17 : Form
     {
-        public int Id { get; set; }
         public string AlphaActivity_DB { get; set; }
         public string BetaGammaActivity_DB { get; set; }
         public string CodeRAO_DB { get; set; }
@@ -16,14 +13,11 @@ namespace Models.Forms.Form1
         public short? DocumentVid_DB { get; set; }
         public bool DocumentVid_Hidden_Priv { get; set; }
         public string FcpNumber_DB { get; set; }
-        public string FormNum_DB { get; set; }
         public string FormingDate_DB { get; set; }
         public bool FormingDate_Hidden_Priv { get; set; }
         public string MassOutOfPack_DB { get; set; }
         public string Mass_DB { get; set; }
         public bool Mass_Hidden_Priv { get; set; }
-        public int NumberInOrder_DB { get; set; }
-        public int NumberOfFields_DB { get; set; }
         public string OperationCode_DB { get; set; }
         public bool OperationCode_Hidden_Priv { get; set; }
         public string OperationDate_DB { get; set; }
@@ -43,7 +37,6 @@ namespace Models.Forms.Form1
         public string Quantity_DB { get; set; }
         public string Radionuclids_DB { get; set; }
         public string RefineOrSortRAOCode_DB { get; set; }
-        public int? ReportId { get; set; }
         public string SpecificActivity_DB { get; set; }
         public string StatusRAO_DB { get; set; }
         public string StoragePlaceCode_DB { get; set; }
@@ -59,6 +52,5 @@ namespace Models.Forms.Form1
         public string VolumeOutOfPack_DB { get; set; }
         public string Volume_DB { get; set; }
         public bool Volume_Hidden_Priv { get; set; }
-        public Report Report { get; set; }
     }
 }

@@ -1,10 +1,7 @@
-using Models.Collections;
-
 namespace Models.Forms.Form1
 {
-    public class Form18
+    public class Form18 : Form
     {
-        public int Id { get; set; }
         public string AlphaActivity_DB { get; set; }
         public string BetaGammaActivity_DB { get; set; }
         public string CodeRAO_DB { get; set; }
@@ -16,14 +13,11 @@ namespace Models.Forms.Form1
         public short? DocumentVid_DB { get; set; }
         public bool DocumentVid_Hidden_Priv { get; set; }
         public string FcpNumber_DB { get; set; }
-        public string FormNum_DB { get; set; }
         public string IndividualNumberZHRO_DB { get; set; }
         public bool IndividualNumberZHRO_Hidden_Priv { get; set; }
         public string Mass21_DB { get; set; }
         public string Mass7_DB { get; set; }
         public bool Mass7_Hidden_Priv { get; set; }
-        public int NumberInOrder_DB { get; set; }
-        public int NumberOfFields_DB { get; set; }
         public string OperationCode_DB { get; set; }
         public bool OperationCode_Hidden_Priv { get; set; }
         public string OperationDate_DB { get; set; }
@@ -34,7 +28,6 @@ namespace Models.Forms.Form1
         public bool ProviderOrRecieverOKPO_Hidden_Priv { get; set; }
         public string Radionuclids_DB { get; set; }
         public string RefineOrSortRAOCode_DB { get; set; }
-        public int? ReportId { get; set; }
         public string SaltConcentration_DB { get; set; }
         public bool SaltConcentration_Hidden_Priv { get; set; }
         public string SpecificActivity_DB { get; set; }
@@ -52,6 +45,5 @@ namespace Models.Forms.Form1
         public string Volume20_DB { get; set; }
         public string Volume6_DB { get; set; }
         public bool Volume6_Hidden_Priv { get; set; }
-        public Report Report { get; set; }
     }
 }

@@ -1,10 +1,7 @@
-using Models.Collections;
-
 namespace Models.Forms.Form1
 {
-    public class Form19
+    public class Form19 : Form
     {
-        public int Id { get; set; }
         public string Activity_DB { get; set; }
         public short? CodeTypeAccObject_DB { get; set; }
         public string DocumentDate_DB { get; set; }
@@ -13,15 +10,10 @@ namespace Models.Forms.Form1
         public bool DocumentNumber_Hidden_Priv { get; set; }
         public short? DocumentVid_DB { get; set; }
         public bool DocumentVid_Hidden_Priv { get; set; }
-        public string FormNum_DB { get; set; }
-        public int NumberInOrder_DB { get; set; }
-        public int NumberOfFields_DB { get; set; }
         public string OperationCode_DB { get; set; }
         public bool OperationCode_Hidden_Priv { get; set; }
         public string OperationDate_DB { get; set; }
         public bool OperationDate_Hidden_Priv { get; set; }
         public string Radionuclids_DB { get; set; }
-        public int? ReportId { get; set; }
-        public Report Report { get; set; }
     }
 }

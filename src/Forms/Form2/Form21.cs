@@ -1,10 +1,7 @@
-using Models.Collections;
-
 namespace Models.Forms.Form2
 {
-    public class Form21
+    public class Form21 : Form
     {
-        public int Id { get; set; }
         public string AlphaActivityIn_DB { get; set; }
         public string AlphaActivityOut_DB { get; set; }
         public string BetaGammaActivityIn_DB { get; set; }
@@ -13,19 +10,15 @@ namespace Models.Forms.Form2
         public bool CodeRAOIn_Hidden_Priv { get; set; }
         public string CodeRAOout_DB { get; set; }
         public bool CodeRAOout_Hidden_Priv { get; set; }
-        public string FormNum_DB { get; set; }
         public short? MachineCode_DB { get; set; }
         public string MachinePower_DB { get; set; }
         public string MassIn_DB { get; set; }
         public string MassOut_DB { get; set; }
         public string NumberInOrderSum_DB { get; set; }
-        public int NumberInOrder_DB { get; set; }
-        public int NumberOfFields_DB { get; set; }
         public string NumberOfHoursPerYear_DB { get; set; }
         public string QuantityIn_DB { get; set; }
         public string QuantityOZIIIout_DB { get; set; }
         public string RefineMachineName_DB { get; set; }
-        public int? ReportId { get; set; }
         public string StatusRAOIn_DB { get; set; }
         public bool StatusRAOIn_Hidden_Priv { get; set; }
         public string StatusRAOout_DB { get; set; }
@@ -47,6 +40,5 @@ namespace Models.Forms.Form2
         public bool _NumberOfHoursPerYear_Hidden_Set { get; set; }
         public bool _RefineMachineName_Hidden_Get { get; set; }
         public bool _RefineMachineName_Hidden_Set { get; set; }
-        public Report Report { get; set; }
     }
 }

@@ -1,22 +1,14 @@
-using Models.Collections;
-
 namespace Models.Forms.Form2
 {
-    public class Form211
+    public class Form211 : Form
     {
-        public int Id { get; set; }
-        public string FormNum_DB { get; set; }
         public string InfectedArea_DB { get; set; }
-        public int NumberInOrder_DB { get; set; }
-        public int NumberOfFields_DB { get; set; }
         public string PlotCode_DB { get; set; }
         public string PlotKadastrNumber_DB { get; set; }
         public string PlotName_DB { get; set; }
         public string Radionuclids_DB { get; set; }
-        public int? ReportId { get; set; }
         public string SpecificActivityOfDensePart_DB { get; set; }
         public string SpecificActivityOfLiquidPart_DB { get; set; }
         public string SpecificActivityOfPlot_DB { get; set; }
-        public Report Report { get; set; }
     }
 }

@@ -1,17 +1,13 @@
-using Models.Collections;
-
 namespace Models.Forms.Form2
 {
-    public class Form22
+    public class Form22 : Form
     {
-        public int Id { get; set; }
         public string AlphaActivity_DB { get; set; }
         public string BetaGammaActivity_DB { get; set; }
         public string CodeRAO_DB { get; set; }
         public bool CodeRAO_Hidden_Priv { get; set; }
         public string FcpNumber_DB { get; set; }
         public bool FcpNumber_Hidden_Priv { get; set; }
-        public string FormNum_DB { get; set; }
         public string MainRadionuclids_DB { get; set; }
         public bool MainRadionuclids_Hidden_Priv { get; set; }
         public string MassInPack_DB { get; set; }
@@ -19,13 +15,10 @@ namespace Models.Forms.Form2
         public bool MassInPack_Hidden_Priv2 { get; set; }
         public string MassOutOfPack_DB { get; set; }
         public string NumberInOrderSum_DB { get; set; }
-        public int NumberInOrder_DB { get; set; }
-        public int NumberOfFields_DB { get; set; }
         public string PackName_DB { get; set; }
         public string PackQuantity_DB { get; set; }
         public string PackType_DB { get; set; }
         public string QuantityOZIII_DB { get; set; }
-        public int? ReportId { get; set; }
         public string StatusRAO_DB { get; set; }
         public bool StatusRAO_Hidden_Priv { get; set; }
         public string StoragePlaceCode_DB { get; set; }
@@ -49,6 +42,5 @@ namespace Models.Forms.Form2
         public bool _StoragePlaceCode_Hidden_Set { get; set; }
         public bool _StoragePlaceName_Hidden_Get { get; set; }
         public bool _StoragePlaceName_Hidden_Set { get; set; }
-        public Report Report { get; set; }
     }
 }

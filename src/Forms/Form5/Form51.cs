@@ -1,20 +1,12 @@
-using Models.Collections;
-
 namespace Models.Forms.Form5
 {
-    public class Form51
+    public class Form51 : Form
     {
-        public int Id { get; set; }
         public string Activity_DB { get; set; }
         public short? Category_DB { get; set; }
-        public string FormNum_DB { get; set; }
-        public int NumberInOrder_DB { get; set; }
-        public int NumberOfFields_DB { get; set; }
         public string OperationCode_DB { get; set; }
         public string ProviderOrRecieverOKPO_DB { get; set; }
         public int? Quantity_DB { get; set; }
         public string Radionuclids_DB { get; set; }
-        public int? ReportId { get; set; }
-        public Report Report { get; set; }
     }
 }

@@ -1,18 +1,10 @@
-using Models.Collections;
-
 namespace Models.Forms.Form5
 {
-    public class Form52
+    public class Form52 : Form
     {
-        public int Id { get; set; }
         public string Activity_DB { get; set; }
         public short? Category_DB { get; set; }
-        public string FormNum_DB { get; set; }
-        public int NumberInOrder_DB { get; set; }
-        public int NumberOfFields_DB { get; set; }
         public int? Quantity_DB { get; set; }
         public string Radionuclids_DB { get; set; }
-        public int? ReportId { get; set; }
-        public Report Report { get; set; }
     }
 }

@@ -1,21 +1,13 @@
-using Models.Collections;
-
 namespace Models.Forms.Form5
 {
-    public class Form57
+    public class Form57 : Form
     {
-        public int Id { get; set; }
-        public string FormNum_DB { get; set; }
         public string License_DB { get; set; }
         public string Name_DB { get; set; }
         public string Note_DB { get; set; }
-        public int NumberInOrder_DB { get; set; }
-        public int NumberOfFields_DB { get; set; }
         public string OKPO_DB { get; set; }
         public string Practice_DB { get; set; }
         public string Recognizance_DB { get; set; }
         public string RegNo_DB { get; set; }
-        public int? ReportId { get; set; }
-        public Report Report { get; set; }
     }
 }
