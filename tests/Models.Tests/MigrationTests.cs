@@ -5,6 +5,7 @@ using FirebirdSql.Data.FirebirdClient;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
+using Microsoft.EntityFrameworkCore.Storage;
 using Xunit;
 
 namespace Models.Tests
@@ -38,6 +39,12 @@ namespace Models.Tests
             Assert.Equal(Steps, database.History());
             var script = db.GetService<IMigrator>().GenerateScript();
             Assert.All(Steps, id => Assert.Contains($"VALUES ('{id}', ", script));
+
+            var next = new MigrationBuilder(db.Database.ProviderName);
+            next.AddColumn<DateTime>(name: "Created_DB", table: "DBObservable_DbSet", type: "TIMESTAMP", nullable: false, defaultValue: new DateTime(2026, 7, 15, 7, 33, 34, 500));
+            db.GetService<IMigrationCommandExecutor>().ExecuteNonQuery(db.GetService<IMigrationsSqlGenerator>().Generate(next.Operations), db.GetService<IRelationalConnection>());
+            database.Execute("INSERT INTO \"DBObservable_DbSet\" DEFAULT VALUES");
+            Assert.Equal(new DateTime(2026, 7, 15, 7, 33, 34, 500), database.Rows("SELECT \"Created_DB\" FROM \"DBObservable_DbSet\"").Single()[0]);
         }
 
         [Fact]

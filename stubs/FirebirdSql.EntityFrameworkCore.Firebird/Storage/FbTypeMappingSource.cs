@@ -25,7 +25,7 @@ namespace FirebirdSql.EntityFrameworkCore.Firebird.Storage
                 new FbBoolTypeMapping("BOOLEAN"),
                 new FloatTypeMapping("FLOAT"),
                 new DoubleTypeMapping("DOUBLE PRECISION"),
-                new DateTimeTypeMapping("TIMESTAMP"),
+                new FbDateTimeTypeMapping("TIMESTAMP"),
                 new FbDateOnlyTypeMapping("DATE"),
             };
             _clrTypeMappings = new Dictionary<Type, RelationalTypeMapping>();
