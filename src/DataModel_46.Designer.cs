@@ -14,7 +14,7 @@
 namespace Models.DBRealization.Migrations.DataModel;
 
 using FirebirdSql.EntityFrameworkCore.Firebird.Metadata;
-using global::System;
+using System;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
@@ -71,7 +71,7 @@ public partial class DataModel_46 : Migration
 
                 // The second argument is the schema. Null means the table is created without a
                 // schema qualifier, which is how every table in this model is placed.
-                b.ToTable("DBObservable_DbSet", (string?)null);
+                b.ToTable("DBObservable_DbSet", (string)null);
             });
 
         // Report is one filed report, stored in ReportCollection_DbSet. Beware that the similarly
@@ -231,7 +231,7 @@ public partial class DataModel_46 : Migration
                 // 31-character limit it is cut and ends in a tilde.
                 b.HasIndex("ReportsId");
 
-                b.ToTable("ReportCollection_DbSet", (string?)null);
+                b.ToTable("ReportCollection_DbSet", (string)null);
             });
 
         // Reports groups Report rows under one DBObservable and, through Master_DBId, also points
@@ -270,7 +270,7 @@ public partial class DataModel_46 : Migration
                 // referenced as a master.
                 b.HasIndex("Master_DBId");
 
-                b.ToTable("ReportsCollection_DbSet", (string?)null);
+                b.ToTable("ReportsCollection_DbSet", (string)null);
             });
 
         // Form10 rows live in form_10, each tied to one Report by ReportId. Apart from the key,
@@ -373,7 +373,7 @@ public partial class DataModel_46 : Migration
                 // Form tables use lowercase names with an underscore, unlike the report tables.
                 // The name is stored exactly as written, so hand-written SQL must use this
                 // spelling.
-                b.ToTable("form_10", (string?)null);
+                b.ToTable("form_10", (string)null);
             });
 
         // Form11 rows in form_11. DocumentDate_DB, DocumentNumber_DB, DocumentVid_DB,
@@ -498,7 +498,7 @@ public partial class DataModel_46 : Migration
 
                 b.HasIndex("ReportId");
 
-                b.ToTable("form_11", (string?)null);
+                b.ToTable("form_11", (string)null);
             });
 
         // Form12 rows in form_12 have the document and operation columns of form_11 with the same
@@ -603,7 +603,7 @@ public partial class DataModel_46 : Migration
 
                 b.HasIndex("ReportId");
 
-                b.ToTable("form_12", (string?)null);
+                b.ToTable("form_12", (string)null);
             });
 
         // Form13 rows in form_13 use the form_11 layout without Category_DB, Quantity_DB and
@@ -708,7 +708,7 @@ public partial class DataModel_46 : Migration
 
                 b.HasIndex("ReportId");
 
-                b.ToTable("form_13", (string?)null);
+                b.ToTable("form_13", (string)null);
             });
 
         // Form14 rows in form_14 have no CreationDate_DB, CreatorOKPO_DB or FactoryNumber_DB. They
@@ -819,7 +819,7 @@ public partial class DataModel_46 : Migration
 
                 b.HasIndex("ReportId");
 
-                b.ToTable("form_14", (string?)null);
+                b.ToTable("form_14", (string)null);
             });
 
         // Form15 rows in form_15. Besides the shared document and operation columns, they hold
@@ -940,7 +940,7 @@ public partial class DataModel_46 : Migration
 
                 b.HasIndex("ReportId");
 
-                b.ToTable("form_15", (string?)null);
+                b.ToTable("form_15", (string)null);
             });
 
         // Form16 rows in form_16 have no quantity per item. Instead they split activity into
@@ -1071,7 +1071,7 @@ public partial class DataModel_46 : Migration
 
                 b.HasIndex("ReportId");
 
-                b.ToTable("form_16", (string?)null);
+                b.ToTable("form_16", (string)null);
             });
 
         // Form17 rows in form_17. This table extends the form_16 activity columns with many more
@@ -1260,7 +1260,7 @@ public partial class DataModel_46 : Migration
 
                 b.HasIndex("ReportId");
 
-                b.ToTable("form_17", (string?)null);
+                b.ToTable("form_17", (string)null);
             });
 
         // Form18 rows in form_18 use the form_17 activity and status columns, but split mass and
@@ -1422,7 +1422,7 @@ public partial class DataModel_46 : Migration
 
                 b.HasIndex("ReportId");
 
-                b.ToTable("form_18", (string?)null);
+                b.ToTable("form_18", (string)null);
             });
 
         // Form19 rows in form_19 form the smallest table of the first group. They hold the
@@ -1490,7 +1490,7 @@ public partial class DataModel_46 : Migration
 
                 b.HasIndex("ReportId");
 
-                b.ToTable("form_19", (string?)null);
+                b.ToTable("form_19", (string)null);
             });
 
         // Form20 rows in form_20 have exactly the column set of form_10, property for property and
@@ -1576,7 +1576,7 @@ public partial class DataModel_46 : Migration
 
                 b.HasIndex("ReportId");
 
-                b.ToTable("form_20", (string?)null);
+                b.ToTable("form_20", (string)null);
             });
 
         // Form21 rows in form_21 hold most measurements as In and Out text pairs. Each row also
@@ -1738,7 +1738,7 @@ public partial class DataModel_46 : Migration
 
                 b.HasIndex("ReportId");
 
-                b.ToTable("form_21", (string?)null);
+                b.ToTable("form_21", (string)null);
             });
 
         // Entity types appear in ordinal string order, which places Form210, Form211 and Form212
@@ -1800,7 +1800,7 @@ public partial class DataModel_46 : Migration
 
                 b.HasIndex("ReportId");
 
-                b.ToTable("form_210", (string?)null);
+                b.ToTable("form_210", (string)null);
             });
 
         // Form211 rows in form_211 keep the plot columns of form_210 but drop the dose, density
@@ -1856,7 +1856,7 @@ public partial class DataModel_46 : Migration
 
                 b.HasIndex("ReportId");
 
-                b.ToTable("form_211", (string?)null);
+                b.ToTable("form_211", (string)null);
             });
 
         // Form212 rows in form_212 form a short table whose two code columns are nullable
@@ -1905,7 +1905,7 @@ public partial class DataModel_46 : Migration
 
                 b.HasIndex("ReportId");
 
-                b.ToTable("form_212", (string?)null);
+                b.ToTable("form_212", (string)null);
             });
 
         // Form22 rows in form_22. Alongside the value columns they hold _Hidden_Priv flags on
@@ -2060,7 +2060,7 @@ public partial class DataModel_46 : Migration
 
                 b.HasIndex("ReportId");
 
-                b.ToTable("form_22", (string?)null);
+                b.ToTable("form_22", (string)null);
             });
 
         // Form23 rows in form_23 hold document, storage place, activity and volume columns as
@@ -2127,7 +2127,7 @@ public partial class DataModel_46 : Migration
 
                 b.HasIndex("ReportId");
 
-                b.ToTable("form_23", (string?)null);
+                b.ToTable("form_23", (string)null);
             });
 
         // Form24 rows in form_24 hold seven Mass and Quantity text pairs with matching suffixes:
@@ -2207,7 +2207,7 @@ public partial class DataModel_46 : Migration
 
                 b.HasIndex("ReportId");
 
-                b.ToTable("form_24", (string?)null);
+                b.ToTable("form_24", (string)null);
             });
 
         // Form25 rows in form_25 keep activities and masses as text. The count Quantity_DB is a
@@ -2265,7 +2265,7 @@ public partial class DataModel_46 : Migration
 
                 b.HasIndex("ReportId");
 
-                b.ToTable("form_25", (string?)null);
+                b.ToTable("form_25", (string)null);
             });
 
         // Form26 rows in form_26 hold all-text measurement and location columns, plus the standard
@@ -2317,7 +2317,7 @@ public partial class DataModel_46 : Migration
 
                 b.HasIndex("ReportId");
 
-                b.ToTable("form_26", (string?)null);
+                b.ToTable("form_26", (string)null);
             });
 
         // Form27 rows in form_27 share ObservedSourceNumber_DB and RadionuclidName_DB with
@@ -2363,7 +2363,7 @@ public partial class DataModel_46 : Migration
 
                 b.HasIndex("ReportId");
 
-                b.ToTable("form_27", (string?)null);
+                b.ToTable("form_27", (string)null);
             });
 
         // Form28 rows in form_28 hold names, codes and volumes, all as nullable text.
@@ -2411,7 +2411,7 @@ public partial class DataModel_46 : Migration
 
                 b.HasIndex("ReportId");
 
-                b.ToTable("form_28", (string?)null);
+                b.ToTable("form_28", (string)null);
             });
 
         // Form29 rows in form_29, the last form_2x table, hold activity columns and
@@ -2454,7 +2454,7 @@ public partial class DataModel_46 : Migration
 
                 b.HasIndex("ReportId");
 
-                b.ToTable("form_29", (string?)null);
+                b.ToTable("form_29", (string)null);
             });
 
         // Form40 rows in form_40. Unlike the earlier organisation tables, nearly every text column
@@ -2559,7 +2559,7 @@ public partial class DataModel_46 : Migration
 
                 b.HasIndex("ReportId");
 
-                b.ToTable("form_40", (string?)null);
+                b.ToTable("form_40", (string)null);
             });
 
         // Form41 rows in form_41 hold a 14-character Okpo_DB and a 256-character
@@ -2619,7 +2619,7 @@ public partial class DataModel_46 : Migration
 
                 b.HasIndex("ReportId");
 
-                b.ToTable("form_41", (string?)null);
+                b.ToTable("form_41", (string)null);
             });
 
         // Form50 rows in form_50 form an organisation header with bounded varchars, 256 characters
@@ -2692,7 +2692,7 @@ public partial class DataModel_46 : Migration
 
                 b.HasIndex("ReportId");
 
-                b.ToTable("form_50", (string?)null);
+                b.ToTable("form_50", (string)null);
             });
 
         // Form51 rows in form_51 start a group of small bounded forms. Activity_DB is limited to
@@ -2750,7 +2750,7 @@ public partial class DataModel_46 : Migration
 
                 b.HasIndex("ReportId");
 
-                b.ToTable("form_51", (string?)null);
+                b.ToTable("form_51", (string)null);
             });
 
         // Form52 rows in form_52 are form_51 without OperationCode_DB and
@@ -2792,7 +2792,7 @@ public partial class DataModel_46 : Migration
 
                 b.HasIndex("ReportId");
 
-                b.ToTable("form_52", (string?)null);
+                b.ToTable("form_52", (string)null);
             });
 
         // Form53 rows in form_53 are form_51 plus nullable SMALLINT AggregateState_DB, TypeORI_DB
@@ -2856,7 +2856,7 @@ public partial class DataModel_46 : Migration
 
                 b.HasIndex("ReportId");
 
-                b.ToTable("form_53", (string?)null);
+                b.ToTable("form_53", (string)null);
             });
 
         // Form54 rows in form_54 are form_53 without the operation code and OKPO columns. form_54
@@ -2912,7 +2912,7 @@ public partial class DataModel_46 : Migration
 
                 b.HasIndex("ReportId");
 
-                b.ToTable("form_54", (string?)null);
+                b.ToTable("form_54", (string)null);
             });
 
         // Form55 rows in form_55 hold a 64-character Name_DB with Mass_DB, Quantity_DB, the
@@ -2959,7 +2959,7 @@ public partial class DataModel_46 : Migration
 
                 b.HasIndex("ReportId");
 
-                b.ToTable("form_55", (string?)null);
+                b.ToTable("form_55", (string)null);
             });
 
         // Form56 rows in form_56 are form_55 without the operation code and OKPO columns.
@@ -2997,7 +2997,7 @@ public partial class DataModel_46 : Migration
 
                 b.HasIndex("ReportId");
 
-                b.ToTable("form_56", (string?)null);
+                b.ToTable("form_56", (string)null);
             });
 
         // Form57 rows in form_57 hold organisation and licence details. RegNo_DB is bounded to 5
@@ -3054,7 +3054,7 @@ public partial class DataModel_46 : Migration
 
                 b.HasIndex("ReportId");
 
-                b.ToTable("form_57", (string?)null);
+                b.ToTable("form_57", (string)null);
             });
 
         // Note rows in the notes table, each tied to a Report through ReportId, hold row, graph
@@ -3089,7 +3089,7 @@ public partial class DataModel_46 : Migration
 
                 b.HasIndex("ReportId");
 
-                b.ToTable("notes", (string?)null);
+                b.ToTable("notes", (string)null);
             });
 
         // CharacteristicPrimaryPackage rows in characteristic_package are the entries of a
@@ -3169,7 +3169,7 @@ public partial class DataModel_46 : Migration
 
                 b.HasIndex("PassportId");
 
-                b.ToTable("characteristic_package", (string?)null);
+                b.ToTable("characteristic_package", (string)null);
             });
 
         // PackagePassport rows in package_passport form the root of the passport tree. No foreign
@@ -3359,7 +3359,7 @@ public partial class DataModel_46 : Migration
                 b.HasKey("Id")
                     .HasName("PK_package_passport");
 
-                b.ToTable("package_passport", (string?)null);
+                b.ToTable("package_passport", (string)null);
             });
 
         // Radionuclid rows in radionuclid, the lowest level of the passport tree, each hold a name
@@ -3390,7 +3390,7 @@ public partial class DataModel_46 : Migration
                 // RadionuclidsList and the cascade delete from characteristic_package.
                 b.HasIndex("CharacteristicId");
 
-                b.ToTable("radionuclid", (string?)null);
+                b.ToTable("radionuclid", (string)null);
             });
 
         // Second pass: relationships. Each block reopens an entity type declared above and adds
