@@ -4,10 +4,6 @@ using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
 using Models;
-using Models.Forms.Form1;
-using Models.Forms.Form2;
-using Models.Forms.Form4;
-using Models.Forms.Form5;
 
 #nullable disable
 

@@ -3,7 +3,6 @@ using FirebirdSql.EntityFrameworkCore.Firebird.Metadata;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
-using Microsoft.EntityFrameworkCore.Storage;
 using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
 using Models;
 
@@ -13,7 +12,7 @@ namespace Models.DBRealization.Migrations.DataModel
 {
     [DbContext(typeof(DBModel))]
     [Migration("20260528131057_DataModel_49")]
-    public partial class DataModel_49 : Microsoft.EntityFrameworkCore.Migrations.Migration
+    public partial class DataModel_49 : Migration
     {
         protected override void BuildTargetModel(ModelBuilder modelBuilder)
         {
