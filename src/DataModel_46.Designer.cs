@@ -1617,9 +1617,9 @@ public partial class DataModel_46 : Migration
                 b.Property<bool>("CodeRAOout_Hidden_Priv")
                     .HasColumnType("BOOLEAN");
 
-                // Every form_2x table carries its own NOT NULL SMALLINT CorrectionNumber_DB. The
-                // form_1x tables above have none, while the Report table has a column of the same
-                // name.
+                // Every form_2x table but form_20 carries its own NOT NULL SMALLINT
+                // CorrectionNumber_DB. The form_1x tables above have none, while the Report table
+                // has a column of the same name.
                 b.Property<short>("CorrectionNumber_DB")
                     .HasColumnType("SMALLINT");
 
@@ -2795,8 +2795,8 @@ public partial class DataModel_46 : Migration
                 b.ToTable("form_52", (string)null);
             });
 
-        // Form53 rows in form_53 are form_51 plus nullable SMALLINT AggregateState_DB, TypeORI_DB
-        // and VarietyORI_DB, and 32-character Mass_DB and Volume_DB.
+        // Form53 rows in form_53 are form_51 without Category_DB, plus nullable SMALLINT
+        // AggregateState_DB, TypeORI_DB and VarietyORI_DB, and 32-character Mass_DB and Volume_DB.
         modelBuilder.Entity("Models.Forms.Form5.Form53", b =>
             {
                 b.Property<int>("Id")
