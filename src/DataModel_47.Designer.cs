@@ -55,7 +55,7 @@ namespace Models.DBRealization.Migrations.DataModel
                         .HasColumnType("INTEGER")
                         .HasAnnotation("Fb:ValueGenerationStrategy", FbValueGenerationStrategy.IdentityColumn);
 
-                    // The primary key constraint is given an explicit name instead of the default
+                    // The primary key constraint is given an explicit name, the same as the default
                     // "PK_" plus table name. Any schema change that drops or recreates this key
                     // must refer to PK_DBObservable_DbSet, because Firebird looks constraints up
                     // by name.
